@@ -1,0 +1,143 @@
+using System;
+using Dornetra._2_Ultimate;
+using Cosmos.Sys;
+
+namespace Dornetra._2_Ultimate
+{
+    class Calculator
+    {
+        public static void Execute()
+        {
+            Console.WriteLine("First Digit:");
+            // Console.Read returns a character code, not the digit value. Typing 7 gives 55, and 7
+            // plus 3 prints 55+51=106.
+            int b = Console.Read();
+            string nb = b.ToString();
+            Console.WriteLine(nb);
+            Console.WriteLine("Usage(+,-,/,*):");
+            // ReadLine here may pick up the rest of the line left by the earlier Read, such as the
+            // Enter key.
+            string usage = Console.ReadLine();
+            Console.WriteLine("Second Digit:");
+            int s = Console.Read();
+            string ns = s.ToString();
+            Console.WriteLine(ns);
+            int bn;
+            // Symbols other than the four below print no result and return to the caller.
+            if (usage == "+")
+            {
+                bn = s + b;
+                Console.WriteLine("Is:");
+                Console.WriteLine(bn.ToString());
+                Console.WriteLine("Press anything to continue...");
+                Console.ReadLine();
+                Program.Init();
+            }
+            else
+            {
+                if (usage == "-")
+                {
+                    // The operands are reversed: second minus first. With codes 55 and 51 this
+                    // gives 51-55=-4.
+                    bn = s - b;
+                    Console.WriteLine("Is:");
+                    Console.WriteLine(bn.ToString());
+                    Console.WriteLine("Press anything to continue...");
+                    Console.ReadLine();
+                    Program.Init();
+                }
+                if (usage == "/")
+                {
+                    // Integer division truncates: 51/55 gives 0. Character codes are never zero
+                    // for a typed digit.
+                    bn = s / b;
+                    Console.WriteLine("Is:");
+                    Console.WriteLine(bn.ToString());
+                    Console.WriteLine("Press anything to continue...");
+                    Console.ReadLine();
+                    Program.Init();
+                }
+                if (usage == "*")
+                {
+                    // Codes multiply large: 55*51 gives 2805.
+                    bn = s * b;
+                    Console.WriteLine("Is:");
+                    Console.WriteLine(bn.ToString());
+                    Console.WriteLine("Press anything to continue...");
+                    Console.ReadLine();
+                    Program.Init();
+                }
+            }
+        }
+    }
+    public class MenuOutput
+    {
+        public static string Wool;
+        public static string PowerLine;
+        public static void Char()
+        {
+            string input = Console.ReadLine();
+            // Only keys c, a, r and p are acted on. Anything else, and every return from a, r or
+            // p, calls Char again.
+            input = input.ToLower();
+            if (input == "c") { Console.Clear(); smartstart(); }
+            else
+            {
+                if (input == "a") { Calculator.Execute(); Console.Clear(); }
+                if (input == "r") { Console.Clear(); ExternalRunner.Main.Run(); }
+                if (input == "p") { PowerOptions(); Console.Clear(); }
+                Char();
+            }
+        }
+        public static void smartstart()
+        {
+            Console.WriteLine("What can I help you with?");
+            Console.WriteLine("Type '?' for help");
+            Returning();
+        }
+        public static void Returning()
+        {
+            string input = Console.ReadLine();
+            Wool = input;
+            // Wool keeps the last lowercased command between calls.
+            Wool = Wool.ToLower();
+            if (Wool == "hi") { Console.WriteLine("Hi!"); Returning(); }
+            else
+            {
+                if (Wool == "home") {Console.Clear(); Program.Init();}
+                if (Wool == "?") {
+                    Console.Clear();
+                    Console.WriteLine("[Write the command exactly as it says.]");
+                    Console.WriteLine("Command = Action");
+                    Console.WriteLine("- Home = Goes back to main menu");
+                    Console.WriteLine("- Greets = List of Greetings");
+                    Console.WriteLine("- RnPg = Browse through Programs");
+                    Console.WriteLine("- RnPr = Browse through Processes");
+                    Console.WriteLine("- Matrix = Endless and annoying matrix");
+                    Console.WriteLine("- CntrlPnl = Opens Control Panel");
+                    Console.WriteLine("< (Press < to go back)"); Returning();}
+                // Only "<" avoids the else branch. After the "?" or "home" branch returns, control
+                // also reaches it and prints the "didn't get that" message.
+                if (Wool == "<") { Console.Clear(); Returning(); } else { Console.WriteLine("I didn't really get that."); Returning(); }
+            }
+        }
+        public static void PowerOptions()
+        {
+            Console.WriteLine("Type the command exactly as it says.");
+            Console.WriteLine("- S = Shut Down");
+            Console.WriteLine("- R = Restart");
+            Console.WriteLine("- < = Home");
+            PowerLine = Console.ReadLine();
+            // Matching is case-sensitive. Only uppercase S and R act, and lowercase input repeats
+            // the prompt.
+            if (PowerLine == "<") { Program.Init(); }
+            else
+            {
+                // If ShutDown returns, control still reaches the R check, and its else branch
+                // shows the prompt again.
+                if (PowerLine == "S") { Deboot.ShutDown(); }
+                if (PowerLine == "R") { Deboot.Reboot(); } else { PowerOptions(); }
+            }
+        }
+    }
+}
