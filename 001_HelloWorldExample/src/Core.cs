@@ -1,3 +1,4 @@
+using System;
 using CMD_Framework_Tools;
 
 using static CMD_Framework_Tools.Bools;
@@ -11,7 +12,8 @@ namespace Hello_World_Example
     {
         public static void Run()
         {
-
+            Console.WriteLine("Hello World!");
+            Widgets.MainMenu();
         }
 
 

@@ -1,0 +1,6 @@
+namespace CMD_Framework_Tools
+{
+    public class Main
+    {
+    }
+}
