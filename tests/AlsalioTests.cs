@@ -36,5 +36,16 @@ namespace Tests
             Assert.Equal(2, Run.Count(output, "List Of Built-in Programs:"));
             Assert.Equal(2, Run.Count(output, Menu));
         }
+
+        [Fact]
+        public void CalculatorTakesDigitsInOrderAndSkipsUnknownOperator()
+        {
+            var (code, output) = Run.Program("003_Dornetra2Ultimate", "a\n7\n-\n3\n\na\n8\n/\n3\n\na\n7\n%\n3\np\nS\n");
+            Assert.Equal(0, code);
+            Assert.Contains("Is:\n4\n", output);
+            Assert.Contains("Is:\n2\n", output);
+            Assert.Equal(2, Run.Count(output, "Is:"));
+            Assert.Equal(3, Run.Count(output, Menu));
+        }
     }
 }

@@ -9,17 +9,13 @@ namespace Dornetra._2_Ultimate
         public static void Execute()
         {
             Console.WriteLine("First Digit:");
-            // Console.Read returns a character code, not the digit value. Typing 7 gives 55, and 7
-            // plus 3 prints 55+51=106.
-            int b = Console.Read();
+            int b = int.Parse(Console.ReadLine());
             string nb = b.ToString();
             Console.WriteLine(nb);
             Console.WriteLine("Usage(+,-,/,*):");
-            // ReadLine here may pick up the rest of the line left by the earlier Read, such as the
-            // Enter key.
             string usage = Console.ReadLine();
             Console.WriteLine("Second Digit:");
-            int s = Console.Read();
+            int s = int.Parse(Console.ReadLine());
             string ns = s.ToString();
             Console.WriteLine(ns);
             int bn;
@@ -37,9 +33,7 @@ namespace Dornetra._2_Ultimate
             {
                 if (usage == "-")
                 {
-                    // The operands are reversed: second minus first. With codes 55 and 51 this
-                    // gives 51-55=-4.
-                    bn = s - b;
+                    bn = b - s;
                     Console.WriteLine("Is:");
                     Console.WriteLine(bn.ToString());
                     Console.WriteLine("Press anything to continue...");
@@ -48,9 +42,8 @@ namespace Dornetra._2_Ultimate
                 }
                 if (usage == "/")
                 {
-                    // Integer division truncates: 51/55 gives 0. Character codes are never zero
-                    // for a typed digit.
-                    bn = s / b;
+                    // Integer division truncates: 8/3 gives 2.
+                    bn = b / s;
                     Console.WriteLine("Is:");
                     Console.WriteLine(bn.ToString());
                     Console.WriteLine("Press anything to continue...");
@@ -59,7 +52,6 @@ namespace Dornetra._2_Ultimate
                 }
                 if (usage == "*")
                 {
-                    // Codes multiply large: 55*51 gives 2805.
                     bn = s * b;
                     Console.WriteLine("Is:");
                     Console.WriteLine(bn.ToString());
