@@ -47,5 +47,15 @@ namespace Tests
             Assert.Equal(2, Run.Count(output, "Is:"));
             Assert.Equal(3, Run.Count(output, Menu));
         }
+
+        [Fact]
+        public void HelpAndTipsShowTheirTextThenMenu()
+        {
+            var (code, output) = Run.Program("003_Dornetra2Ultimate", "h\n\nt\n\np\nS\n");
+            Assert.Equal(0, code);
+            Assert.Contains("[Alsalio Help And Support][X]\n\nThere is none in this update.", output);
+            Assert.Contains("[Alsalio Tips And Tricks][X]\n\nThere is none in this update.", output);
+            Assert.Equal(3, Run.Count(output, Menu));
+        }
     }
 }

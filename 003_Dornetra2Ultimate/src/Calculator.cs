@@ -69,13 +69,15 @@ namespace Dornetra._2_Ultimate
         public static void Char()
         {
             string input = Console.ReadLine();
-            // Only keys c, a, r and p are acted on. Anything else, and every return from a, r or
-            // p, calls Char again.
+            // Only keys c, a, h, t, r and p are acted on. Anything else, and every return from a,
+            // r or p, calls Char again.
             input = input.ToLower();
             if (input == "c") { Console.Clear(); smartstart(); }
             else
             {
                 if (input == "a") { Calculator.Execute(); Console.Clear(); }
+                if (input == "h") { HelpTrick.GetHelp("general"); }
+                if (input == "t") { HelpTrick.GetHelp("tips"); }
                 if (input == "r") { Console.Clear(); ExternalRunner.Main.Run(); }
                 if (input == "p") { PowerOptions(); Console.Clear(); }
                 Char();

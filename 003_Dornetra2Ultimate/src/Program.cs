@@ -41,8 +41,8 @@ namespace Dornetra._2_Ultimate
             Console.WriteLine("- R = Run external program");
             Console.WriteLine("- P = Shut Down Options");
             Console.WriteLine("(Service Pack: SP1; Version: 1.2 Ultimate)");
-            // Char only comes back after the "c" path, so the StringFest loop below starts only
-            // then. Help and tips text is set there.
+            // Help and tips text is set before Char, which only comes back after the "c" path.
+            StringFest();
             MenuOutput.Char();
             while (true)
             {
