@@ -38,14 +38,15 @@ namespace Tests
         }
 
         [Fact]
-        public void CalculatorTakesDigitsInOrderAndSkipsUnknownOperator()
+        public void CalculatorTakesDigitsInOrderAndSkipsUnknownOperatorOrZeroDivisor()
         {
-            var (code, output) = Run.Program("003_Dornetra2Ultimate", "a\n7\n-\n3\n\na\n8\n/\n3\n\na\n7\n%\n3\np\nS\n");
+            var (code, output) = Run.Program("003_Dornetra2Ultimate", "a\n7\n-\n3\n\na\n8\n/\n3\n\na\n7\n%\n3\na\n8\n/\n0\na\n\n+\n3\n\np\nS\n");
             Assert.Equal(0, code);
             Assert.Contains("Is:\n4\n", output);
             Assert.Contains("Is:\n2\n", output);
-            Assert.Equal(2, Run.Count(output, "Is:"));
-            Assert.Equal(3, Run.Count(output, Menu));
+            Assert.Contains("Is:\n3\n", output);
+            Assert.Equal(3, Run.Count(output, "Is:"));
+            Assert.Equal(4, Run.Count(output, Menu));
         }
 
         [Fact]

@@ -27,11 +27,12 @@ namespace Tests
         }
 
         [Fact]
-        public void CommandModeWaitsALineThenAnswersHiAndGoesHome()
+        public void CommandModeWaitsALineThenAnswersHiGoesHomeAndLeavesOnOtherWords()
         {
-            var (code, output) = Run.Program("001_HelloWorldExample", "c\npause\nHi\npause\nHome\np\nS\n");
+            var (code, output) = Run.Program("001_HelloWorldExample", "c\npause\nHi\npause\nHome\nc\npause\nhi\np\nS\n");
             Assert.Equal(0, code);
-            Assert.Equal(2, Run.Count(output, "What can I help you with?"));
+            Assert.Equal(3, Run.Count(output, "Press anything to continue..."));
+            Assert.Equal(3, Run.Count(output, "What can I help you with?"));
             Assert.Contains("Hi!", output);
             Assert.Equal(2, Run.Count(output, Menu));
         }

@@ -15,7 +15,7 @@ namespace CMD_Framework_Tools
         }
 
         /// <summary>
-        /// Never returns: after Char finishes, the empty loop keeps the shell from falling through.
+        /// Never returns: whenever Char finishes, the loop reads menu keys again.
         /// </summary>
         public static void MainMenu()
         {
@@ -26,7 +26,7 @@ namespace CMD_Framework_Tools
             Char();
             while (true)
             {
-                
+                Char();
             }
         }
         
@@ -56,11 +56,12 @@ namespace CMD_Framework_Tools
         }
         
         /// <summary>
-        /// The first line read here is stored and then overwritten in Returning, so it is never
-        /// checked.
+        /// Waits for a line to continue; it is stored and then overwritten in Returning, so it is
+        /// never checked.
         /// </summary>
         public static void smartstart()
         {
+            Console.WriteLine("Press anything to continue...");
             string line = Console.ReadLine();
             Wool = line;
             Returning();
@@ -104,8 +105,8 @@ namespace CMD_Framework_Tools
                     Console.WriteLine("- Matrix = Endless and annoying matrix");
                     Console.WriteLine("- CntrlPnl = Opens Control Panel");
                     Console.WriteLine("< (Press < to go back)");
-                    // Waits for another line before the prompt is shown again, so "<" typed here
-                    // is not matched.
+                    // smartstart waits for a line to continue, so "<" typed here shows the prompt
+                    // again.
                     smartstart();
                     
                 }

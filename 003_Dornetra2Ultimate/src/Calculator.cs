@@ -9,17 +9,18 @@ namespace Dornetra._2_Ultimate
         public static void Execute()
         {
             Console.WriteLine("First Digit:");
-            int b = int.Parse(Console.ReadLine());
+            int.TryParse(Console.ReadLine(), out int b);
             string nb = b.ToString();
             Console.WriteLine(nb);
             Console.WriteLine("Usage(+,-,/,*):");
             string usage = Console.ReadLine();
             Console.WriteLine("Second Digit:");
-            int s = int.Parse(Console.ReadLine());
+            int.TryParse(Console.ReadLine(), out int s);
             string ns = s.ToString();
             Console.WriteLine(ns);
             int bn;
-            // Symbols other than the four below print no result and return to the caller.
+            // A line that is not a number counts as 0, as the echo shows. Symbols other than the
+            // four below, and division by 0, print no result and return to the caller.
             if (usage == "+")
             {
                 bn = s + b;
@@ -40,7 +41,7 @@ namespace Dornetra._2_Ultimate
                     Console.ReadLine();
                     Program.Init();
                 }
-                if (usage == "/")
+                if (usage == "/" && s != 0)
                 {
                     // Integer division truncates: 8/3 gives 2.
                     bn = b / s;
