@@ -62,8 +62,7 @@ namespace CMD_Framework_Tools
         public static void smartstart()
         {
             Console.WriteLine("Press anything to continue...");
-            string line = Console.ReadLine();
-            Wool = line;
+            Wool = Console.ReadLine();
             Returning();
             
         }
@@ -78,8 +77,7 @@ namespace CMD_Framework_Tools
             Console.WriteLine("What can I help you with?");
             Console.WriteLine("Type '?' for help");
             Console.WriteLine("(remember start with a capital and the rest lower-case)");
-            string line = Console.ReadLine();
-            Wool = line;
+            Wool = Console.ReadLine();
             if (Wool == "Hi")
             {
                 Console.WriteLine("Hi!");
@@ -124,8 +122,7 @@ namespace CMD_Framework_Tools
             Console.WriteLine("- S = Shut Down");
             Console.WriteLine("- R = Restart");
             Console.WriteLine("- < = Home");
-            string HLu = Console.ReadLine();
-            PowerLine = HLu;
+            PowerLine = Console.ReadLine();
             if (PowerLine == "<")
             {
                 MainMenu();

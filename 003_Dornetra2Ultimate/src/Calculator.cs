@@ -10,14 +10,12 @@ namespace Dornetra._2_Ultimate
         {
             Console.WriteLine("First Digit:");
             int.TryParse(Console.ReadLine(), out int b);
-            string nb = b.ToString();
-            Console.WriteLine(nb);
+            Console.WriteLine(b);
             Console.WriteLine("Usage(+,-,/,*):");
             string usage = Console.ReadLine();
             Console.WriteLine("Second Digit:");
             int.TryParse(Console.ReadLine(), out int s);
-            string ns = s.ToString();
-            Console.WriteLine(ns);
+            Console.WriteLine(s);
             int bn;
             // A line that is not a number counts as 0, as the echo shows. Symbols other than the
             // four below, and division by 0, print no result and return to the caller.
@@ -92,8 +90,7 @@ namespace Dornetra._2_Ultimate
         }
         public static void Returning()
         {
-            string input = Console.ReadLine();
-            Wool = input;
+            Wool = Console.ReadLine();
             // Wool keeps the last lowercased command between calls.
             Wool = Wool.ToLower();
             if (Wool == "hi") { Console.WriteLine("Hi!"); Returning(); }
