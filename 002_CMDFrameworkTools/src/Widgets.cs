@@ -6,7 +6,7 @@ namespace CMD_Framework_Tools
     public class Widgets
     {
         public static string TimeString;
-        public static string Wool;
+        public static string CommandLine;
         public static string PowerLine;
     
         public static void Beep()
@@ -62,7 +62,7 @@ namespace CMD_Framework_Tools
         public static void smartstart()
         {
             Console.WriteLine("Press anything to continue...");
-            Wool = Console.ReadLine();
+            CommandLine = Console.ReadLine();
             Returning();
             
         }
@@ -77,21 +77,21 @@ namespace CMD_Framework_Tools
             Console.WriteLine("What can I help you with?");
             Console.WriteLine("Type '?' for help");
             Console.WriteLine("(remember start with a capital and the rest lower-case)");
-            Wool = Console.ReadLine();
-            if (Wool == "Hi")
+            CommandLine = Console.ReadLine();
+            if (CommandLine == "Hi")
             {
                 Console.WriteLine("Hi!");
                 smartstart();
             }
             else
             {
-                if (Wool == "Home")
+                if (CommandLine == "Home")
                 {
                     Console.Clear();
                     // MainMenu never returns, so nothing after this runs.
                     MainMenu();
                 }
-                if (Wool == "?")
+                if (CommandLine == "?")
                 {
                     Console.Clear();
                     Console.WriteLine("[Write the command exactly as it says.]");
@@ -108,7 +108,7 @@ namespace CMD_Framework_Tools
                     smartstart();
                     
                 }
-                if (Wool == "<")
+                if (CommandLine == "<")
                 {
                     Console.Clear();
                     return;

@@ -63,7 +63,7 @@ namespace Dornetra._2_Ultimate
     }
     public class MenuOutput
     {
-        public static string Wool;
+        public static string CommandLine;
         public static string PowerLine;
         public static void Char()
         {
@@ -90,14 +90,14 @@ namespace Dornetra._2_Ultimate
         }
         public static void Returning()
         {
-            Wool = Console.ReadLine();
-            // Wool keeps the last lowercased command between calls.
-            Wool = Wool.ToLower();
-            if (Wool == "hi") { Console.WriteLine("Hi!"); Returning(); }
+            CommandLine = Console.ReadLine();
+            // CommandLine keeps the last lowercased command between calls.
+            CommandLine = CommandLine.ToLower();
+            if (CommandLine == "hi") { Console.WriteLine("Hi!"); Returning(); }
             else
             {
-                if (Wool == "home") {Console.Clear(); Program.Init();}
-                if (Wool == "?") {
+                if (CommandLine == "home") {Console.Clear(); Program.Init();}
+                if (CommandLine == "?") {
                     Console.Clear();
                     Console.WriteLine("[Write the command exactly as it says.]");
                     Console.WriteLine("Command = Action");
@@ -110,7 +110,7 @@ namespace Dornetra._2_Ultimate
                     Console.WriteLine("< (Press < to go back)"); Returning();}
                 // Only "<" avoids the else branch. After the "?" or "home" branch returns, control
                 // also reaches it and prints the "didn't get that" message.
-                if (Wool == "<") { Console.Clear(); Returning(); } else { Console.WriteLine("I didn't really get that."); Returning(); }
+                if (CommandLine == "<") { Console.Clear(); Returning(); } else { Console.WriteLine("I didn't really get that."); Returning(); }
             }
         }
         public static void PowerOptions()
