@@ -17,7 +17,7 @@ namespace Tests
                 RedirectStandardOutput = true,
                 UseShellExecute = false,
             };
-            using var process = System.Diagnostics.Process.Start(start);
+            using var process = Process.Start(start);
             process.StandardInput.Write(input);
             process.StandardInput.Close();
             var output = process.StandardOutput.ReadToEndAsync();
