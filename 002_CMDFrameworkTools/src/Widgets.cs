@@ -23,7 +23,6 @@ namespace CMD_Framework_Tools
             Console.WriteLine("Please type key in lowercase then press enter");
             Console.WriteLine("Key = Action");
             Console.WriteLine("- P = Shut Down Options");
-            Char();
             while (true)
             {
                 Char();
